@@ -1,0 +1,5 @@
+public class GameContext
+{
+	public static bool isShowDialog = false;
+	public static bool isPause = false;
+}
