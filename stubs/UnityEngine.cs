@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, a host these machines lack: a list of objects is the scene, and the Java bridge prints its calls.
+// Stand-in for the Unity engine, a host these machines lack: a list of objects is the scene; the Java bridge prints its calls.
 using System;
 using System.Collections.Generic;
 
