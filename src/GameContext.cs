@@ -1,5 +1,5 @@
 public class GameContext
 {
-	public static bool isShowDialog = false;
-	public static bool isPause = false;
+	public static bool isShowDialog;
+	public static bool isPause;
 }

@@ -78,9 +78,9 @@ public class GameUtil
 
 	public void ShowToast(string text)
 	{
-		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-		AndroidJavaObject context = jc.GetStatic<AndroidJavaObject>("currentActivity");
-		AndroidJavaClass Utils = new AndroidJavaClass("vn.com.renbedor.ToastUtils");
+		using AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		using AndroidJavaObject context = jc.GetStatic<AndroidJavaObject>("currentActivity");
+		using AndroidJavaClass Utils = new AndroidJavaClass("vn.com.renbedor.ToastUtils");
 		Utils.CallStatic("show", context, text, false);
 	}
 	#endregion

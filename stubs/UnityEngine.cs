@@ -46,11 +46,12 @@ namespace UnityEngine
 		public static bool pause;
 	}
 
-	public class AndroidJavaObject
+	public class AndroidJavaObject : IDisposable
 	{
 		protected string path;
 		public AndroidJavaObject(string path) { this.path = path; }
 		public override string ToString() { return path; }
+		public void Dispose() { }
 	}
 
 	public class AndroidJavaClass : AndroidJavaObject
