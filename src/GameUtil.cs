@@ -92,14 +92,12 @@ public class GameUtil
 	public GameObject GetObject(int i,int j)
 	{
 
-		GameObject obj=GameObject.Find ("map "+i+" "+j);
-		return obj;
+		return GameObject.Find ("map "+i+" "+j);
 	}
 	public GameObject GetObjectItem(int i,int j)
 	{
 		
-		GameObject obj=GameObject.Find ("item "+i+" "+j);
-		return obj;
+		return GameObject.Find ("item "+i+" "+j);
 	}
 
 
